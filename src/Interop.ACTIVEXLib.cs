@@ -4,9 +4,9 @@ using System.Runtime.InteropServices;
 namespace ACTIVEXLib
 {
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType((short)0x1000)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("3081A96A-B5E5-4993-BFF7-B58B8A60DA05")]
-    [System.Runtime.InteropServices.InterfaceType((short)2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IawsdcEvents
     {
         /// <summary>
